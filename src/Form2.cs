@@ -90,6 +90,7 @@ namespace WindowsFormsApplication2
             this.button5.Text = "Çıkış";
             this.button5.TextAlign = ContentAlignment.BottomCenter;
             this.button5.UseVisualStyleBackColor = true;
+            this.button5.Click += new EventHandler(this.button5_Click);
             // 
             // button6
             // 
@@ -153,6 +154,11 @@ namespace WindowsFormsApplication2
             // Hiding rather than closing keeps this form and its plots alive for reuse when shown
             // again.
             this.Hide();
+        }
+
+        private void button5_Click(object sender, EventArgs e)
+        {
+            Application.Exit();
         }
     }
 }

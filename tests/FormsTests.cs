@@ -47,4 +47,14 @@ public class FormsTests
         fields.button4.PerformClick();
         Assert.Equal("Boş Alan3", fields.button4.Text);
     }
+
+    [Fact]
+    public void Cikis_LeavesNoFormOpen()
+    {
+        Form1 home = new Form1();
+        home.Show();
+        home.button1.PerformClick();
+        home.frm2.button5.PerformClick();
+        Assert.Empty(Application.OpenForms);
+    }
 }
